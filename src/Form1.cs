@@ -57,7 +57,7 @@ namespace CSO2_EURU_LAUNCHER
 
         public Form1()
         {
-            if (pathOfExe.Substring(pathOfExe.Length - 4) == "Bin\\")
+            if (pathOfExe.Substring(pathOfExe.Length - 4) == "Bin" + Path.DirectorySeparatorChar)
             {
                 if (!File.Exists(pathOfExe + "client.dll") || !File.Exists(pathOfExe + "engine.dll") || !File.Exists(pathOfExe + "server.dll"))
                 {
