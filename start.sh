@@ -3,7 +3,7 @@
 # and starts the launcher from its Bin folder, as a user does.
 set -eu
 root=$(cd "$(dirname "$0")" && pwd)
-dotnet build "$root/src" -nologo -v q
+for project in src stubs/game; do dotnet build "$root/$project" -nologo -v q; done
 game=$(mktemp -d)
 bash "$root/layout.sh" "$game"
 echo "Game folder: $game"

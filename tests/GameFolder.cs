@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 // The launcher's windows carry no process id here and are found by their titles, so the tests run one at a time.
@@ -35,9 +36,27 @@ sealed class GameFolder : IDisposable
         return id.Split('\n')[0];
     }
 
+    // Waits out the double-click time after the click: Mono takes two quick clicks at the same
+    // place inside two controls for a double click.
     public void Click(string window, int x, int y)
     {
-        Run("xdotool", $"mousemove --window {window} {x} {y} click 1");
+        Run("xdotool", $"mousemove --window {window} {x} {y} click 1 sleep 0.6");
+    }
+
+    // Clicks into a text box and types the text.
+    public void Type(string window, int x, int y, string text)
+    {
+        Click(window, x, y);
+        Run("xdotool", $"type --delay 40 '{text}'");
+    }
+
+    public string GameArgumentsFile => Path.Combine(Bin, "launcher_patched.args");
+
+    // Waits for the command line that the stand-in game records.
+    public string GameArguments()
+    {
+        for (int i = 0; i < 50 && !File.Exists(GameArgumentsFile); i++) Thread.Sleep(200);
+        return File.ReadAllText(GameArgumentsFile);
     }
 
     public bool Exited()
