@@ -438,6 +438,16 @@ namespace CSO2_EURU_LAUNCHER
                                 addrun += " -debuginfo";
                             }
                             System.Diagnostics.Process.Start(this.pathOfExe + "launcher_patched.exe", "-lang english -masterip " + File.ReadAllText("ip.txt") + " -decryptedfiles -enablecustom -login " + alphaBlendTextBox1.Text + " -password " + alphaBlendTextBox2.Text + addrun);
+                            try
+                            {
+                                RegistryKey launchkey = Registry.CurrentUser.CreateSubKey("Software\\CSO2-GLOBAL-LAUNCHER");
+                                launchkey.SetValue("Login", this.rememberLogin ? alphaBlendTextBox1.Text : "");
+                                launchkey.SetValue("Password", this.rememberPassword ? alphaBlendTextBox2.Text : "");
+                                launchkey.SetValue("Console", this.rememberConsole ? "1" : "0");
+                                launchkey.SetValue("DebugInfo", this.rememberDebug ? "1" : "0");
+                                launchkey.Close();
+                            }
+                            catch (Exception) { }
                             Environment.Exit(0);
                         }
                         catch (Exception)
