@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -685,7 +686,7 @@ namespace CSO2_EURU_LAUNCHER
                                         client.DownloadFileAsync(new System.Uri(downloadLink), Path.GetTempPath() + "cso2-global-update.exe");
                                     }
                                 });
-                                client9.DownloadStringAsync(new System.Uri("http://203.0.113.10/upd/link.txt"));
+                                client9.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "link.txt"));
 
                             }
                         }
@@ -729,12 +730,12 @@ namespace CSO2_EURU_LAUNCHER
                                     client.DownloadFileAsync(new System.Uri(downloadLink), Path.GetTempPath() + "cso2-global-update.exe");
                                 }
                             });
-                            client9.DownloadStringAsync(new System.Uri("http://203.0.113.10/upd/link.txt"));
+                            client9.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "link.txt"));
 
                         }
                     }
                 });
-                client.DownloadStringAsync(new System.Uri("http://203.0.113.10/upd/ver.txt"));
+                client.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "ver.txt"));
             }
             catch (Exception)
             {
