@@ -34,6 +34,7 @@ sealed class GameFolder : IDisposable
     public void ServeUpdates()
     {
         server = Process.Start(new ProcessStartInfo("python3", $"-m http.server {Port} --bind 127.0.0.1 --directory '{Dir}/server'") { UseShellExecute = false, RedirectStandardError = true });
+        server.BeginErrorReadLine();
         for (int i = 0; i < 50; i++)
         {
             try
