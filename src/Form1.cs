@@ -682,8 +682,15 @@ namespace CSO2_EURU_LAUNCHER
                                         client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(client_DownloadProgressChanged);
                                         client.DownloadFileCompleted += new AsyncCompletedEventHandler(client_DownloadFileCompletedExternal);
                                         string actualFilename;
-                                        string downloadLink = GetDownloadLink(e9.Result, out actualFilename);
-                                        client.DownloadFileAsync(new System.Uri(downloadLink), Path.GetTempPath() + "cso2-global-update.exe");
+                                        try
+                                        {
+                                            string downloadLink = GetDownloadLink(e9.Result, out actualFilename);
+                                            client.DownloadFileAsync(new System.Uri(downloadLink), Path.GetTempPath() + "cso2-global-update.exe");
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            client_DownloadFileCompletedExternal(client, new AsyncCompletedEventArgs(ex, false, null));
+                                        }
                                     }
                                 });
                                 client9.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "link.txt"));
@@ -726,8 +733,15 @@ namespace CSO2_EURU_LAUNCHER
                                     client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(client_DownloadProgressChanged);
                                     client.DownloadFileCompleted += new AsyncCompletedEventHandler(client_DownloadFileCompletedExternal);
                                     string actualFilename;
-                                    string downloadLink = GetDownloadLink(e9.Result, out actualFilename);
-                                    client.DownloadFileAsync(new System.Uri(downloadLink), Path.GetTempPath() + "cso2-global-update.exe");
+                                    try
+                                    {
+                                        string downloadLink = GetDownloadLink(e9.Result, out actualFilename);
+                                        client.DownloadFileAsync(new System.Uri(downloadLink), Path.GetTempPath() + "cso2-global-update.exe");
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        client_DownloadFileCompletedExternal(client, new AsyncCompletedEventArgs(ex, false, null));
+                                    }
                                 }
                             });
                             client9.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "link.txt"));

@@ -40,6 +40,21 @@ public class UpdateTests
     }
 
     [Fact]
+    public void UpdateFromAHostingPageWithoutADownloadLinkSaysDownloadingFailed()
+    {
+        using (var game = new GameFolder())
+        {
+            File.WriteAllText(Path.Combine(game.Dir, "server/upd/link.txt"), $"http://127.0.0.1:{game.Port}/upd/");
+            game.ServeUpdates();
+            game.Start();
+            game.Click(game.Window("Counter-Strike Online 2"), 319, 483);
+            game.Window("Version comparison");
+            game.Click(game.Window("Yes"), 5, 5);
+            game.Window("Downloading failed");
+        }
+    }
+
+    [Fact]
     public void GetDownloadLinkTakesThePagesFirstDownloadLink()
     {
         using (var game = new GameFolder())
