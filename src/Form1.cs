@@ -491,7 +491,7 @@ namespace CSO2_EURU_LAUNCHER
 
             bytesIn = double.Parse(e.BytesReceived.ToString());
             totalBytes = double.Parse(e.TotalBytesToReceive.ToString());
-            percentage = (bytesIn / totalBytes) * 100;
+            percentage = totalBytes > 0 ? (bytesIn / totalBytes) * 100 : 0;
 
             progressBar1.Value = int.Parse(Math.Truncate(percentage).ToString());
         }

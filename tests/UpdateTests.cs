@@ -1,5 +1,9 @@
+using System;
 using System.IO;
+using System.Net;
+using System.Reflection;
 using System.Runtime.Serialization;
+using System.Windows.Forms;
 using CSO2_EURU_LAUNCHER;
 using Xunit;
 
@@ -52,6 +56,19 @@ public class UpdateTests
             game.Click(game.Window("Yes"), 5, 5);
             game.Window("Downloading failed");
         }
+    }
+
+    // A server that sends no Content-Length reports the total as -1.
+    [Fact]
+    public void DownloadProgressWithoutATotalLeavesTheBarAtZero()
+    {
+        const BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+        var form = (Form1)FormatterServices.GetUninitializedObject(typeof(Form1));
+        var bar = new ProgressBar();
+        typeof(Form1).GetField("progressBar1", own).SetValue(form, bar);
+        object progress = Activator.CreateInstance(typeof(DownloadProgressChangedEventArgs), own, null, new object[] { 0, null, 3913L, -1L }, null);
+        typeof(Form1).GetMethod("client_DownloadProgressChanged", own).Invoke(form, new[] { null, progress });
+        Assert.Equal(0, bar.Value);
     }
 
     [Fact]
