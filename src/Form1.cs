@@ -612,9 +612,7 @@ namespace CSO2_EURU_LAUNCHER
                     }
                     catch (Exception) { }
 
-                    RegistryKey launchkey2 = Registry.CurrentUser.OpenSubKey("Software", true);
-                    launchkey2.CreateSubKey("CSO2-GLOBAL-LAUNCHER");
-                    launchkey2 = launchkey2.OpenSubKey("CSO2-GLOBAL-LAUNCHER", true);
+                    RegistryKey launchkey2 = Registry.CurrentUser.CreateSubKey("Software\\CSO2-GLOBAL-LAUNCHER");
                     launchkey2.SetValue("Version", verdata);
                     try
                     {
