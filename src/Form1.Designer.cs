@@ -40,12 +40,12 @@ namespace CSO2_EURU_LAUNCHER
             this.pictureBox8 = new System.Windows.Forms.PictureBox();
             this.pictureBox9 = new System.Windows.Forms.PictureBox();
             this.pictureBox10 = new System.Windows.Forms.PictureBox();
-            this.alphaBlendTextBox1 = new System.Windows.Forms.TextBox();
+            this.loginTextBox = new System.Windows.Forms.TextBox();
             this.__login = new System.Windows.Forms.PictureBox();
             this.__password = new System.Windows.Forms.PictureBox();
             this.__extConsole = new System.Windows.Forms.PictureBox();
             this.__debuginfo = new System.Windows.Forms.PictureBox();
-            this.alphaBlendTextBox2 = new System.Windows.Forms.TextBox();
+            this.passwordTextBox = new System.Windows.Forms.TextBox();
             this.picbox_debugi = new System.Windows.Forms.PictureBox();
             this.pictureBox11 = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -222,18 +222,18 @@ namespace CSO2_EURU_LAUNCHER
             this.pictureBox10.MouseLeave += new System.EventHandler(this.pictureBox10_MouseLeave);
             this.pictureBox10.MouseHover += new System.EventHandler(this.pictureBox10_MouseHover);
             // 
-            // alphaBlendTextBox1
+            // loginTextBox
             // 
-            this.alphaBlendTextBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(13)))), ((int)(((byte)(18)))));
-            this.alphaBlendTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.alphaBlendTextBox1.Font = new System.Drawing.Font("Microsoft Tai Le", 25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.alphaBlendTextBox1.ForeColor = System.Drawing.SystemColors.Window;
-            this.alphaBlendTextBox1.Location = new System.Drawing.Point(36, 111);
-            this.alphaBlendTextBox1.Margin = new System.Windows.Forms.Padding(0);
-            this.alphaBlendTextBox1.Name = "alphaBlendTextBox1";
-            this.alphaBlendTextBox1.Size = new System.Drawing.Size(396, 43);
-            this.alphaBlendTextBox1.TabIndex = 13;
-            this.alphaBlendTextBox1.TextChanged += new System.EventHandler(this.alphaBlendTextBox1_TextChanged);
+            this.loginTextBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(13)))), ((int)(((byte)(18)))));
+            this.loginTextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.loginTextBox.Font = new System.Drawing.Font("Microsoft Tai Le", 25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.loginTextBox.ForeColor = System.Drawing.SystemColors.Window;
+            this.loginTextBox.Location = new System.Drawing.Point(36, 111);
+            this.loginTextBox.Margin = new System.Windows.Forms.Padding(0);
+            this.loginTextBox.Name = "loginTextBox";
+            this.loginTextBox.Size = new System.Drawing.Size(396, 43);
+            this.loginTextBox.TabIndex = 13;
+            this.loginTextBox.TextChanged += new System.EventHandler(this.loginTextBox_TextChanged);
             // 
             // __login
             // 
@@ -283,18 +283,18 @@ namespace CSO2_EURU_LAUNCHER
             this.__debuginfo.TabIndex = 18;
             this.__debuginfo.TabStop = false;
             // 
-            // alphaBlendTextBox2
+            // passwordTextBox
             // 
-            this.alphaBlendTextBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(13)))), ((int)(((byte)(18)))));
-            this.alphaBlendTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.alphaBlendTextBox2.Font = new System.Drawing.Font("Microsoft Tai Le", 25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.alphaBlendTextBox2.ForeColor = System.Drawing.SystemColors.Window;
-            this.alphaBlendTextBox2.Location = new System.Drawing.Point(36, 207);
-            this.alphaBlendTextBox2.Margin = new System.Windows.Forms.Padding(0);
-            this.alphaBlendTextBox2.Name = "alphaBlendTextBox2";
-            this.alphaBlendTextBox2.Size = new System.Drawing.Size(312, 43);
-            this.alphaBlendTextBox2.TabIndex = 19;
-            this.alphaBlendTextBox2.TextChanged += new System.EventHandler(this.alphaBlendTextBox2_TextChanged);
+            this.passwordTextBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(13)))), ((int)(((byte)(18)))));
+            this.passwordTextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.passwordTextBox.Font = new System.Drawing.Font("Microsoft Tai Le", 25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.passwordTextBox.ForeColor = System.Drawing.SystemColors.Window;
+            this.passwordTextBox.Location = new System.Drawing.Point(36, 207);
+            this.passwordTextBox.Margin = new System.Windows.Forms.Padding(0);
+            this.passwordTextBox.Name = "passwordTextBox";
+            this.passwordTextBox.Size = new System.Drawing.Size(312, 43);
+            this.passwordTextBox.TabIndex = 19;
+            this.passwordTextBox.TextChanged += new System.EventHandler(this.passwordTextBox_TextChanged);
             // 
             // picbox_debugi
             // 
@@ -333,8 +333,8 @@ namespace CSO2_EURU_LAUNCHER
             this.Controls.Add(this.pictureBox4);
             this.Controls.Add(this.picbox_debugi);
             this.Controls.Add(this.pictureBox9);
-            this.Controls.Add(this.alphaBlendTextBox2);
-            this.Controls.Add(this.alphaBlendTextBox1);
+            this.Controls.Add(this.passwordTextBox);
+            this.Controls.Add(this.loginTextBox);
             this.Controls.Add(this.__debuginfo);
             this.Controls.Add(this.__extConsole);
             this.Controls.Add(this.__password);
@@ -388,12 +388,12 @@ namespace CSO2_EURU_LAUNCHER
         private System.Windows.Forms.PictureBox pictureBox8;
         private System.Windows.Forms.PictureBox pictureBox9;
         private System.Windows.Forms.PictureBox pictureBox10;
-        private System.Windows.Forms.TextBox alphaBlendTextBox1;
+        private System.Windows.Forms.TextBox loginTextBox;
         private System.Windows.Forms.PictureBox __login;
         private System.Windows.Forms.PictureBox __password;
         private System.Windows.Forms.PictureBox __extConsole;
         private System.Windows.Forms.PictureBox __debuginfo;
-        private System.Windows.Forms.TextBox alphaBlendTextBox2;
+        private System.Windows.Forms.TextBox passwordTextBox;
         private System.Windows.Forms.PictureBox picbox_debugi;
         private System.Windows.Forms.PictureBox pictureBox11;
     }

@@ -94,9 +94,9 @@ namespace CSO2_EURU_LAUNCHER
                 this.BackgroundImage = Image.FromFile(pathOfExe + "cso2_global_launcher_bg.png");
             }
 
-            alphaBlendTextBox1.MaxLength = 30;
-            alphaBlendTextBox2.MaxLength = 20;
-            alphaBlendTextBox2.PasswordChar = '*';
+            loginTextBox.MaxLength = 30;
+            passwordTextBox.MaxLength = 20;
+            passwordTextBox.PasswordChar = '*';
 
             try
             {
@@ -123,8 +123,8 @@ namespace CSO2_EURU_LAUNCHER
                             if (Regex.IsMatch(login, "^[a-z0-9]*$"))
                             {
                                 this.rememberLogin = true;
-                                this.alphaBlendTextBox1.Text = login;
-                                alphaBlendTextBox1.SelectionStart = 0;
+                                this.loginTextBox.Text = login;
+                                loginTextBox.SelectionStart = 0;
                                 this.pictureBox4.Image = RemLoginBh;
                             }
                             else
@@ -144,8 +144,8 @@ namespace CSO2_EURU_LAUNCHER
                             if (Regex.IsMatch(password, "^[a-zA-Z0-9]*$"))
                             {
                                 this.rememberPassword = true;
-                                this.alphaBlendTextBox2.Text = password;
-                                alphaBlendTextBox2.SelectionStart = 0;
+                                this.passwordTextBox.Text = password;
+                                passwordTextBox.SelectionStart = 0;
                                 this.pictureBox5.Image = RemPasswordBh;
                             }
                             else
@@ -403,7 +403,7 @@ namespace CSO2_EURU_LAUNCHER
             }
         }
 
-        private void alphaBlendTextBox1_TextChanged(object sender, EventArgs e)
+        private void loginTextBox_TextChanged(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
             int position = tb.SelectionStart;
@@ -411,7 +411,7 @@ namespace CSO2_EURU_LAUNCHER
             tb.SelectionStart = position;
         }
 
-        private void alphaBlendTextBox2_TextChanged(object sender, EventArgs e)
+        private void passwordTextBox_TextChanged(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
             int position = tb.SelectionStart;
@@ -421,11 +421,11 @@ namespace CSO2_EURU_LAUNCHER
 
         private void pictureBox6_Click(object sender, EventArgs e)
         {
-            if (alphaBlendTextBox1.Text != "")
+            if (loginTextBox.Text != "")
             {
-                if (alphaBlendTextBox1.Text.Length > 2)
+                if (loginTextBox.Text.Length > 2)
                 {
-                    if (alphaBlendTextBox2.Text != "")
+                    if (passwordTextBox.Text != "")
                     {
                         try
                         {
@@ -438,12 +438,12 @@ namespace CSO2_EURU_LAUNCHER
                             {
                                 addrun += " -debuginfo";
                             }
-                            System.Diagnostics.Process.Start(this.pathOfExe + "launcher_patched.exe", "-lang english -masterip " + File.ReadAllText("ip.txt") + " -decryptedfiles -enablecustom -login " + alphaBlendTextBox1.Text + " -password " + alphaBlendTextBox2.Text + addrun);
+                            System.Diagnostics.Process.Start(this.pathOfExe + "launcher_patched.exe", "-lang english -masterip " + File.ReadAllText("ip.txt") + " -decryptedfiles -enablecustom -login " + loginTextBox.Text + " -password " + passwordTextBox.Text + addrun);
                             try
                             {
                                 RegistryKey launchkey = Registry.CurrentUser.CreateSubKey("Software\\CSO2-GLOBAL-LAUNCHER");
-                                launchkey.SetValue("Login", this.rememberLogin ? alphaBlendTextBox1.Text : "");
-                                launchkey.SetValue("Password", this.rememberPassword ? alphaBlendTextBox2.Text : "");
+                                launchkey.SetValue("Login", this.rememberLogin ? loginTextBox.Text : "");
+                                launchkey.SetValue("Password", this.rememberPassword ? passwordTextBox.Text : "");
                                 launchkey.SetValue("Console", this.rememberConsole ? "1" : "0");
                                 launchkey.SetValue("DebugInfo", this.rememberDebug ? "1" : "0");
                                 launchkey.Close();
