@@ -662,11 +662,11 @@ namespace CSO2_EURU_LAUNCHER
                             if (MessageBox.Show("Looks like you have an outdated version of the game. The latest update was released on " + receivedVer + ". Do you want to install the latest update now?", "Version comparison", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
 
-                                WebClient client9 = new WebClient();
-                                client9.DownloadStringCompleted += new System.Net.DownloadStringCompletedEventHandler((object sender9, DownloadStringCompletedEventArgs e9) =>
+                                WebClient linkClient = new WebClient();
+                                linkClient.DownloadStringCompleted += new System.Net.DownloadStringCompletedEventHandler((object sender3, DownloadStringCompletedEventArgs e3) =>
                                 {
-                                    client9.Dispose();
-                                    if (e9.Error != null)
+                                    linkClient.Dispose();
+                                    if (e3.Error != null)
                                     {
                                         MessageBox.Show("Unable to get download link for the update.", "Getting download link failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         return;
@@ -682,7 +682,7 @@ namespace CSO2_EURU_LAUNCHER
                                         string actualFilename;
                                         try
                                         {
-                                            string downloadLink = GetDownloadLink(e9.Result, out actualFilename);
+                                            string downloadLink = GetDownloadLink(e3.Result, out actualFilename);
                                             client.DownloadFileAsync(new System.Uri(downloadLink), Path.GetTempPath() + "cso2-global-update.exe");
                                         }
                                         catch (Exception ex)
@@ -691,7 +691,7 @@ namespace CSO2_EURU_LAUNCHER
                                         }
                                     }
                                 });
-                                client9.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "link.txt"));
+                                linkClient.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "link.txt"));
 
                             }
                         }
@@ -713,11 +713,11 @@ namespace CSO2_EURU_LAUNCHER
                         if (MessageBox.Show("Looks like you have an outdated version of the game. The latest update was released on " + receivedVer + ". Do you want to install the latest update now?", "Version comparison", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
 
-                            WebClient client9 = new WebClient();
-                            client9.DownloadStringCompleted += new System.Net.DownloadStringCompletedEventHandler((object sender9, DownloadStringCompletedEventArgs e9) =>
+                            WebClient linkClient = new WebClient();
+                            linkClient.DownloadStringCompleted += new System.Net.DownloadStringCompletedEventHandler((object sender3, DownloadStringCompletedEventArgs e3) =>
                             {
-                                client9.Dispose();
-                                if (e9.Error != null)
+                                linkClient.Dispose();
+                                if (e3.Error != null)
                                 {
                                     MessageBox.Show("Unable to get download link for the update.", "Getting download link failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     return;
@@ -733,7 +733,7 @@ namespace CSO2_EURU_LAUNCHER
                                     string actualFilename;
                                     try
                                     {
-                                        string downloadLink = GetDownloadLink(e9.Result, out actualFilename);
+                                        string downloadLink = GetDownloadLink(e3.Result, out actualFilename);
                                         client.DownloadFileAsync(new System.Uri(downloadLink), Path.GetTempPath() + "cso2-global-update.exe");
                                     }
                                     catch (Exception ex)
@@ -742,7 +742,7 @@ namespace CSO2_EURU_LAUNCHER
                                     }
                                 }
                             });
-                            client9.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "link.txt"));
+                            linkClient.DownloadStringAsync(new System.Uri(ConfigurationManager.AppSettings["UpdateServer"] + "link.txt"));
 
                         }
                     }
