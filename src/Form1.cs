@@ -489,11 +489,11 @@ namespace CSO2_EURU_LAUNCHER
 
             double bytesIn, totalBytes, percentage;
 
-            bytesIn = double.Parse(e.BytesReceived.ToString());
-            totalBytes = double.Parse(e.TotalBytesToReceive.ToString());
+            bytesIn = e.BytesReceived;
+            totalBytes = e.TotalBytesToReceive;
             percentage = totalBytes > 0 ? (bytesIn / totalBytes) * 100 : 0;
 
-            progressBar1.Value = int.Parse(Math.Truncate(percentage).ToString());
+            progressBar1.Value = (int)percentage;
         }
 
         private void client_DownloadFileCompletedExternal(object sender, AsyncCompletedEventArgs e)
